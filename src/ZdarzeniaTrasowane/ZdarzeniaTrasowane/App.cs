@@ -1,0 +1,6 @@
+namespace ZdarzeniaTrasowaneBrateLor
+{
+    public partial class App : System.Windows.Application
+    {
+    }
+}
