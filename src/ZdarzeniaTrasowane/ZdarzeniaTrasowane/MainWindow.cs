@@ -20,7 +20,7 @@ namespace ZdarzeniaTrasowaneBrateLor
         private void Button_PreviewMouseDown(object sender, System.Windows.Input.MouseButtonEventArgs e)
         {
             this.lista.Items.Add("PreviewMouseDown - " + sender.ToString());
-            var ctl = (sender as System.Windows.Controls.Control);
+            var ctl = sender as System.Windows.Controls.Control;
             if (ctl != null)
                 ctl.Background = System.Windows.Media.Brushes.Orange;
             e.Handled = true;
